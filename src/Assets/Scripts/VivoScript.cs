@@ -13,9 +13,9 @@ public class VivoScript : MonoBehaviour
 	void Start ()
 	{
 		int today = DateTime.Now.Day;
-		int recourday = PlayerPrefs.GetInt ("vivo_gamecenter_day", 0);
-		print ("=======recourdday:" + recourday);
-		if (today == recourday) {
+		int recordDay = PlayerPrefs.GetInt ("vivo_gamecenter_day", 0);
+		print ("=======recourdday:" + recordDay);
+		if (today == recordDay) {
 			btn1.SetActive (false);
 			return;
 		} else {
